@@ -1,0 +1,39 @@
+namespace pos.ServerDataModel
+{
+    using System.Data;
+
+    public class TDefAttribData : DataSet
+    {
+        public const string m_AttribCode = "AttribCode";
+        public const string m_AttribDefId = "AttribDefId";
+        public const string m_AttribDefName = "AttribDefName";
+        public const string m_AttribName = "AttribName";
+        public const string m_FlowNo = "FlowNo";
+        public const string m_FreeCode = "FreeCode";
+        public const string m_Length = "Length";
+        public const string m_Level = "Level";
+        public const string m_RowVers = "RowVers";
+        public const string mTableAttrib = "TDefAttrib";
+        public const string mTableAttribDef = "TDefAttribDef";
+
+        public TDefAttribData()
+        {
+            base.DataSetName = "TDefAttribData";
+            DataTable table = new DataTable("TDefAttribDef");
+            table.Columns.Add("AttribDefId", typeof(short));
+            table.Columns.Add("AttribDefName", typeof(string));
+            table.Columns.Add("Length", typeof(int));
+            table.Columns.Add("FreeCode", typeof(byte));
+            table.Columns.Add("Level", typeof(short));
+            table.Columns.Add("RowVers", typeof(byte[]));
+            base.Tables.Add(table);
+            table = new DataTable("TDefAttrib");
+            table.Columns.Add("FlowNo", typeof(decimal));
+            table.Columns.Add("AttribDefId", typeof(short));
+            table.Columns.Add("AttribCode", typeof(string));
+            table.Columns.Add("AttribName", typeof(string));
+            table.Columns.Add("RowVers", typeof(byte[]));
+            base.Tables.Add(table);
+        }
+    }
+}
