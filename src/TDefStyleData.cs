@@ -8,7 +8,7 @@ namespace pos.ServerDataModel
         {
             this.DataSetName="TDefStyleData";
             #region TDefStyle
-            DataTable dt = new DataTable("mTableStyle"); 
+            DataTable dt = new DataTable(mTableStyle); 
             this.Tables.Add(dt);
             #endregion
          }

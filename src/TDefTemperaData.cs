@@ -9,7 +9,7 @@ namespace pos.ServerDataModel
         {
             this.DataSetName="TDefTemperaData";
             #region TDefTempera
-            DataTable dt = new DataTable("mTableTempera"); 
+            DataTable dt = new DataTable(mTableTempera); 
             dt.Columns.Add(m_Tempera,typeof(Int16));
             dt.Columns.Add(m_Remark,typeof(string));
             this.Tables.Add(dt);
