@@ -35,7 +35,7 @@ namespace pos.ServerDataModel
             pDataTable.Columns.Add(m_CountDateBeg, typeof(string));
             pDataTable.Columns.Add(m_CountDateEnd, typeof(string));
             pDataTable.Columns.Add(m_Describe, typeof(string));
-            pDataTable.Columns.Add(m_Store, typeof(byte));
+            pDataTable.Columns.Add(m_Store, typeof(string));
             pDataTable.Columns.Add(m_VipType, typeof(string));
             pDataTable.Columns.Add(m_Opr, typeof(string));
             pDataTable.Columns.Add(m_OpDate, typeof(string));

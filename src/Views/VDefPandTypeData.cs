@@ -8,7 +8,7 @@ namespace pos.ServerDataModel.Views
 	public class VDefPandTypeData : DataSet
 	{
 		#region TableDefine
-		public const string mTableVDefPandType = "VDefTranType";
+		public const string mTableVDefPandType = "VDefPandType";
 
 		public VDefPandTypeData()
 		{

@@ -118,6 +118,26 @@ namespace pos.ServerDataModel.Tests
             }
         }
 
+        [Fact]
+        public void CountBroadcastTakesAnAlphanumericStoreCode()
+        {
+            var table = new TDefCountMinChgData().Tables[TDefCountMinChgData.mTableTDefCountMinChg];
+            var row = table.NewRow();
+            row[TDefCountMinChgData.m_Store] = "S001";
+            table.Rows.Add(row);
+            Assert.Equal("S001", table.Rows[0][TDefCountMinChgData.m_Store]);
+        }
+
+        [Fact]
+        public void PandTypeAndTranTypeViewsSentTogetherKeepTheirOwnTables()
+        {
+            var lookups = new DataSet();
+            lookups.Merge(new VDefTranTypeData());
+            lookups.Merge(new VDefPandTypeData());
+            Assert.Equal(3, lookups.Tables.Count);
+            Assert.Equal(2, lookups.Tables[VDefPandTypeData.mTableVDefPandType].Columns.Count);
+        }
+
         // A value of the column's own type that differs from column to column.
         private static object SampleOf(DataColumn column)
         {
