@@ -15,13 +15,13 @@ namespace pos.ServerDataModel
         public TDefAreaData()
         {
             base.DataSetName = "TDefAreaData";
-            DataTable table = new DataTable("TDefArea");
-            table.Columns.Add("Area", typeof(string));
-            table.Columns.Add("AreaName", typeof(string));
-            table.Columns.Add("Charger", typeof(string));
-            table.Columns.Add("Remark", typeof(string));
-            table.Columns.Add("RowVers", typeof(string));
-            table.Columns.Add("ID", typeof(int));
+            DataTable table = new DataTable(mTableTDefArea);
+            table.Columns.Add(m_Area, typeof(string));
+            table.Columns.Add(m_AreaName, typeof(string));
+            table.Columns.Add(m_Charger, typeof(string));
+            table.Columns.Add(m_Remark, typeof(string));
+            table.Columns.Add(m_RowVers, typeof(string));
+            table.Columns.Add(m_ID, typeof(int));
             base.Tables.Add(table);
         }
     }

@@ -19,20 +19,20 @@ namespace pos.ServerDataModel
         public TDefAttribData()
         {
             base.DataSetName = "TDefAttribData";
-            DataTable table = new DataTable("TDefAttribDef");
-            table.Columns.Add("AttribDefId", typeof(short));
-            table.Columns.Add("AttribDefName", typeof(string));
-            table.Columns.Add("Length", typeof(int));
-            table.Columns.Add("FreeCode", typeof(byte));
-            table.Columns.Add("Level", typeof(short));
-            table.Columns.Add("RowVers", typeof(byte[]));
+            DataTable table = new DataTable(mTableAttribDef);
+            table.Columns.Add(m_AttribDefId, typeof(short));
+            table.Columns.Add(m_AttribDefName, typeof(string));
+            table.Columns.Add(m_Length, typeof(int));
+            table.Columns.Add(m_FreeCode, typeof(byte));
+            table.Columns.Add(m_Level, typeof(short));
+            table.Columns.Add(m_RowVers, typeof(byte[]));
             base.Tables.Add(table);
-            table = new DataTable("TDefAttrib");
-            table.Columns.Add("FlowNo", typeof(decimal));
-            table.Columns.Add("AttribDefId", typeof(short));
-            table.Columns.Add("AttribCode", typeof(string));
-            table.Columns.Add("AttribName", typeof(string));
-            table.Columns.Add("RowVers", typeof(byte[]));
+            table = new DataTable(mTableAttrib);
+            table.Columns.Add(m_FlowNo, typeof(decimal));
+            table.Columns.Add(m_AttribDefId, typeof(short));
+            table.Columns.Add(m_AttribCode, typeof(string));
+            table.Columns.Add(m_AttribName, typeof(string));
+            table.Columns.Add(m_RowVers, typeof(byte[]));
             base.Tables.Add(table);
         }
     }

@@ -11,9 +11,9 @@ namespace pos.ServerDataModel
         public TdefBuyerData()
         {
             base.DataSetName = "TdefBuyerData";
-            DataTable table = new DataTable("TdefBuyer");
-            table.Columns.Add("BuyerId", typeof(string));
-            table.Columns.Add("BuyerName", typeof(string));
+            DataTable table = new DataTable(mTableTdefBuyer);
+            table.Columns.Add(m_BuyerId, typeof(string));
+            table.Columns.Add(m_BuyerName, typeof(string));
             base.Tables.Add(table);
         }
     }

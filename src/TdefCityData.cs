@@ -11,9 +11,9 @@ namespace pos.ServerDataModel
         public TdefCityData()
         {
             base.DataSetName = "TdefCityData";
-            DataTable table = new DataTable("TdefCity");
-            table.Columns.Add("City", typeof(string));
-            table.Columns.Add("CityName", typeof(string));
+            DataTable table = new DataTable(mTableTdefCity);
+            table.Columns.Add(m_City, typeof(string));
+            table.Columns.Add(m_CityName, typeof(string));
             base.Tables.Add(table);
         }
     }
